@@ -71,7 +71,8 @@ namespace Sacred2ItemEditor
 		private Process decoder;
 		private ButtonArray myControlArray;
 		/// <summary>
-		/// Set by ClickHandler after an accepted edit and tested by checkAndSave before exiting.
+		/// Set by ClickHandler after an accepted edit and by ImportItem, and tested by checkAndSave
+		/// before exiting.
 		/// </summary>
 		public bool changesMade;
 		/// <summary>
@@ -542,8 +543,9 @@ namespace Sacred2ItemEditor
 					totalItem = (short)(ChestAddresses.totalItems.Value + 1);
 					ChestAddresses.totalItems.Value = totalItem;
 					saveChestData.SetValue(Convert.ToByte(ChestAddresses.totalItems.Value),(int)ChestAddresses.totalItems.Position);
-					// Old buttons are removed and all per-chest state is cleared before the
-					// reparse, because ReadDataToClass appends buttons and increments totalItems.
+					// Old buttons are removed and the per-chest state is cleared before the
+					// reparse, because ReadDataToClass appends buttons and increments totalItems;
+					// changesMade is set, so exiting asks to save the import and earlier edits.
 					for(int i = 0; i <= totalItems; i++)
 					{
 						myControlArray.Remove();
@@ -553,7 +555,7 @@ namespace Sacred2ItemEditor
 					myControlArray = new ButtonArray(this.chestLayoutPanel);
 					itemNumber = 0;
 					totalItems = 0;
-					changesMade = false;
+					changesMade = true;
 					bool errorState = false;
 					// ReadDataToClass returns true when every button's size matches its record, so
 					// true here keeps the import and only zeroes the saved copy.

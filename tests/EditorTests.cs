@@ -330,6 +330,7 @@ namespace Sacred2ItemEditor.Tests
             Assert.AreEqual(Data.Length - 0x100, BitConverter.ToInt32(Data, 136));
             // The new item's cell (0, 0) is taken, so its button goes to the next free cell.
             AssertGrid(Items[0], Items[1], Items[2], new[] { 1, 0, 1, 1, 5 });
+            StringAssert.Contains("save the changes", Do(() => Press("exitButton"), Click("Cancel"))[0]);
         }
 
         [Test]
