@@ -830,7 +830,7 @@ namespace Sacred2ItemEditor
 					// y holds where this record's search began; the base may move at most
 					// tSocketCodeSpacing bytes forward, and if no match is found it stops at y +
 					// 89.
-					short y = (short)counter;
+					int y = counter;
 					ChestAddresses.ChestItemArray[i].realStartPosition = counter;
 					// the item type is stored three times; find the record where all copies agree
 					while(counter < y + tSocketCodeSpacing)

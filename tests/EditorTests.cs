@@ -18,8 +18,8 @@ namespace Sacred2ItemEditor.Tests
     [TestFixture]
     public class EditorTests
     {
-        // Each item: x, y, width, height, count, type, id, level, colour, difficulty, and how far
-        // its base lies past the start of its record.
+        // Each item: x, y, width, height, count, type, id, level, colour, difficulty, how far its
+        // base lies past the start of its record, and optionally the record's length (100).
         static readonly int[][] Items = {
             new[] { 0, 0, 1, 1, 5, 300, 1200, 10, 3, 1, 0 },
             new[] { 2, 1, 2, 3, 1, 410, 1500, 40, 7, 2, 0 },
@@ -62,13 +62,16 @@ namespace Sacred2ItemEditor.Tests
         }
 
         // The decoded chest as ReadDataToClass reads it: the 0xfb00 marker with the item count
-        // three bytes after it, then a 100-byte record per item from the count on, the item type
+        // three bytes after it, then a record per item from the count on, the item type
         // at base + 17, + 34 and + 89. With no marker (-1) the count stands at 270 and the records
         // start at 0.
         static byte[] Chest(int marker, params int[][] items)
         {
             int count = marker < 0 ? 270 : marker + 3, start = marker < 0 ? 0 : count;
-            byte[] data = new byte[Math.Max(300, start + 100 * items.Length + 8)];
+            int size = start + 8;
+            foreach (int[] item in items)
+                size += RecordLength(item);
+            byte[] data = new byte[Math.Max(300, size)];
             for (int i = 0; i < data.Length; i++)
                 data[i] = (byte)(i * 7 + 13);
             if (marker >= 0)
@@ -83,15 +86,20 @@ namespace Sacred2ItemEditor.Tests
                 Put(data, b + 17, item[5], 4);
                 Put(data, b + 34, item[5], 4);
                 Put(data, b + 89, item[5], 4);
-                Put(data, b + 25, 100 - 21, 4);
+                Put(data, b + 25, RecordLength(item) - 21, 4);
                 Put(data, b + 76, item[6], 4);
                 data[b + 80] = (byte)item[7];
                 data[b + 81] = (byte)item[8];
                 data[b + 82] = (byte)item[9];
                 data[b + 94] = 0;
-                start += 100;
+                start += RecordLength(item);
             }
             return data;
+        }
+
+        static int RecordLength(int[] item)
+        {
+            return item.Length > 11 ? item[11] : 100;
         }
 
         static void Put(byte[] data, int at, int value, int length)
@@ -466,6 +474,11 @@ namespace Sacred2ItemEditor.Tests
             shifted[2][10] = 5;
             Open(Chest(267, shifted));
             AssertGrid(shifted);
+            Press("closeChestButton");
+            // Past offset 32767 the search runs the same.
+            int[] large = { 0, 0, 1, 1, 5, 300, 1200, 10, 3, 1, 0, 33000 };
+            Open(Chest(267, large, shifted[1]));
+            AssertGrid(large, shifted[1]);
         }
     }
 }
