@@ -420,24 +420,26 @@ namespace Sacred2ItemEditor
 		}
 		/// <summary>
 		/// Writes each button's grid cell back into the chest bytes, removes the buttons,
-		/// re-encodes the file, writes the "After" dump and resets everything. Button i belongs to
-		/// ChestItemArray[i] because ReadDataToClass adds them in item order.
+		/// re-encodes the file, writes the "After" dump and resets everything. A button's Tag minus
+		/// one is its index into ChestItemArray, as in ClickHandler, because a button that
+		/// ReadDataToClass removes shifts the later ones in myControlArray.
 		/// </summary>
 		private void saveMyChest()
 		{
 			for(int i = 0; i < this.myControlArray.Count;i++)
 			{
 				short val = 0;
+				int index = Convert.ToInt16(this.myControlArray[i].Tag) - 1;
 				// Cells are 30 pixels with a 3-pixel margin; a button at Left 93 gives (93 - 3) /
 				// 30 = 3, and integer division drops any remainder.
 				val = (short)Convert.ToInt32((this.myControlArray[i].Left - 3) / 30);
-				ChestAddresses.ChestItemArray[i].xPos.Value = val;
+				ChestAddresses.ChestItemArray[index].xPos.Value = val;
 				val = (short)Convert.ToInt32((this.myControlArray[i].Top - 3) / 30);
-				ChestAddresses.ChestItemArray[i].yPos.Value = val;
+				ChestAddresses.ChestItemArray[index].yPos.Value = val;
 				// Each coordinate is stored as one byte, so Convert.ToByte throws for values above
 				// 255.
-				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[i].xPos.Value),ChestAddresses.ChestItemArray[i].xPos.Position);
-				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[i].yPos.Value),ChestAddresses.ChestItemArray[i].yPos.Position);
+				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[index].xPos.Value),ChestAddresses.ChestItemArray[index].xPos.Position);
+				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[index].yPos.Value),ChestAddresses.ChestItemArray[index].yPos.Position);
 			}
 			for(int i = 0; i <= totalItems; i++)
 			{
