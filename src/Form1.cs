@@ -579,6 +579,7 @@ namespace Sacred2ItemEditor
 						Array.Copy(byteArray,saveChestData,byteArray.Length);
 						importError = new Error("Error importing item into chest." + Environment.NewLine + "Remove some items from the chest and try again.","Import Failed !!!");
 						importError.ShowDialog();
+						totalItems = 0;
 						ReadDataToClass();
 					}
 				}
@@ -710,9 +711,10 @@ namespace Sacred2ItemEditor
 			}
 		}
 		/// <summary>
-		/// Runs the decoder on the chest file and waits for it to exit, then reads the decoded file
-		/// it leaves beside the chest. A failure to start the decoder is only reported, and the
-		/// read below still runs; File.OpenRead throws if no decoded file is there.
+		/// Deletes any decoded file left from an earlier open, runs the decoder on the chest file
+		/// and waits for it to exit, then reads the decoded file it leaves beside the chest. A
+		/// failure to start the decoder is only reported, and the read below still runs;
+		/// File.OpenRead throws if no decoded file is there.
 		/// </summary>
 		private void OpenGame()
 		{
@@ -725,6 +727,7 @@ namespace Sacred2ItemEditor
 			sd = null;
 			// have to reset decoder again. here.
 			decoder = new Process();
+			File.Delete(executionFolder + "\\" + decodedFileName);
 			try
 			{
 				// The chest path is quoted so that a folder with spaces is passed as one argument.
@@ -1157,8 +1160,8 @@ namespace Sacred2ItemEditor
 		#region save game
 		/// <summary>
 		/// Writes saveChestData over the decoded file, runs the decoder with -b on it and waits for
-		/// it to exit, then deletes the decoded file. The deletion happens even when the decoder
-		/// could not be started.
+		/// it to exit, then deletes the decoded file. When the decoder could not be started the
+		/// decoded file is kept, so the edits in it are not lost.
 		/// </summary>
 		private void SaveGame()
 		{
@@ -1176,6 +1179,7 @@ namespace Sacred2ItemEditor
 			{
 				exception = exception2;
 				MessageBox.Show(exception.Message);
+				return;
 			}
 			File.Delete(executionFolder + "\\" + decodedFileName);
 		}
