@@ -486,24 +486,24 @@ namespace Sacred2ItemEditor
 			Array.Resize(ref byteArray, saveChestData.Length);
 			Array.Copy(saveChestData, byteArray, saveChestData.Length);
 			int insertByteLocation = 0;
-			short taddr = 0;
+			short lastItemIndex = 0;
 			try
 			{
 				// If reading the stored count throws, the parsed array length is used instead,
 				// after the error is shown.
-				taddr = (short)ChestAddresses.totalItems.Value;
+				lastItemIndex = (short)ChestAddresses.totalItems.Value;
 			}
 			catch(Exception teException)
 			{
 				excep = teException;
 				notify = new Error(excep.ToString() + Environment.NewLine + "Attempting recovery", "Error");
 				notify.ShowDialog();
-				taddr = (short)ChestAddresses.ChestItemArray.Length;
+				lastItemIndex = (short)ChestAddresses.ChestItemArray.Length;
 			}
-			taddr--;  // taddr index to chest item array
+			lastItemIndex--;  // from the item count to the last item's index
 			// New bytes go in one past the last item's realEndPosition; if the last item ends at
 			// offset 900, insertion starts at 901.
-			insertByteLocation = ChestAddresses.ChestItemArray[taddr].realEndPosition;
+			insertByteLocation = ChestAddresses.ChestItemArray[lastItemIndex].realEndPosition;
 			insertByteLocation += 1;  // starting position of new item to be imported into chest file
 			openItem = new OpenFileDialog();
 			openItem.Filter = "Sacred 2 Item Files (*.s2i)|*.s2i";
@@ -558,15 +558,15 @@ namespace Sacred2ItemEditor
 					itemNumber = 0;
 					totalItems = 0;
 					changesMade = true;
-					bool errorState = false;
+					bool noReadError = false;
 					// ReadDataToClass returns true when every button's size matches its record, so
 					// true here keeps the import and only zeroes the saved copy.
-					errorState = ReadDataToClass();
-					if(errorState)
+					noReadError = ReadDataToClass();
+					if(noReadError)
 					{
 						Array.Clear(byteArray,0,byteArray.Length);
 					}
-					else if(!errorState)
+					else if(!noReadError)
 					{
 						// On a mismatch the partial buttons are removed, the pre-import bytes are
 						// put back and parsed again, so the chest returns to its earlier item
@@ -942,38 +942,38 @@ namespace Sacred2ItemEditor
 			#pragma warning disable 219
 			int counter1 = 0;
 			#pragma warning restore 219
-			int counter0 = 0;
+			int itemIndex = 0;
 			DialogResult box = DialogResult.None;
 			// The button's Tag minus one is used as the index into ChestItemArray.
-			counter0 = Convert.ToInt16(((Button)sender).Tag);
-			counter0 -= 1;
+			itemIndex = Convert.ToInt16(((Button)sender).Tag);
+			itemIndex -= 1;
 			// ItemInterface gets the shared table and the index; Yes applies the values now in
 			// ChestAddresses, and OK asks for an export.
-			ItemInterface README = new ItemInterface(ChestAddresses,(short)counter0);
-			box = README.ShowDialog();
+			ItemInterface itemWindow = new ItemInterface(ChestAddresses,(short)itemIndex);
+			box = itemWindow.ShowDialog();
 			if(box == DialogResult.Yes)
 			{
 				// itemId and itemType are written back as four bytes each; level, slot quantity,
 				// BSGPN and colour as single bytes, where Convert.ToByte throws above 255.
-				Buffer = BitConverter.GetBytes(ChestAddresses.ChestItemArray[counter0].itemId.Value);
-				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[counter0].itemId.Position);
-				Buffer = BitConverter.GetBytes(ChestAddresses.ChestItemArray[counter0].itemType.Value);
-				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[counter0].itemType.Position);
+				Buffer = BitConverter.GetBytes(ChestAddresses.ChestItemArray[itemIndex].itemId.Value);
+				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[itemIndex].itemId.Position);
+				Buffer = BitConverter.GetBytes(ChestAddresses.ChestItemArray[itemIndex].itemType.Value);
+				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[itemIndex].itemType.Position);
 				// itemType.Position is base + 17, so these writes fill base + 34 and base + 89,
 				// the three places ReadDataToClass compares when it locates a record.
-				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[counter0].itemType.Position + 17);
-				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[counter0].itemType.Position + 72);
-				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[counter0].itemLevel.Value),ChestAddresses.ChestItemArray[counter0].itemLevel.Position);
-				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[counter0].numberOfItemsInSlot.Value),ChestAddresses.ChestItemArray[counter0].numberOfItemsInSlot.Position);
-				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[counter0].itemBSGPN.Value),ChestAddresses.ChestItemArray[counter0].itemBSGPN.Position);
-				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[counter0].itemColour.Value),ChestAddresses.ChestItemArray[counter0].itemColour.Position);
-				counter1 = ChestAddresses.ChestItemArray[counter0].numberOfItemsInSlot.Value;
+				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[itemIndex].itemType.Position + 17);
+				Buffer.CopyTo(saveChestData,ChestAddresses.ChestItemArray[itemIndex].itemType.Position + 72);
+				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].itemLevel.Value),ChestAddresses.ChestItemArray[itemIndex].itemLevel.Position);
+				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Value),ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Position);
+				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].itemBSGPN.Value),ChestAddresses.ChestItemArray[itemIndex].itemBSGPN.Position);
+				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].itemColour.Value),ChestAddresses.ChestItemArray[itemIndex].itemColour.Position);
+				counter1 = ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Value;
 				((Button)sender).Text = counter1.ToString();
 				changesMade = true;
 			}
 			else if(box == DialogResult.OK)
 			{
-				ExportItem((short)counter0);
+				ExportItem((short)itemIndex);
 			}
 		}
 		/// <summary>
@@ -1067,7 +1067,7 @@ namespace Sacred2ItemEditor
  			// so nothing is decoded.
  			OpenFileDialog openChest = null;
 			Exception exception = null;
-			Error TypedData = null;
+			Error errorNotify = null;
 			openChest = new OpenFileDialog();
 			openChest.Filter = "Sacred 2 chest (*.sacred2chest)|*.sacred2chest";
 			openChest.Title = "Select a Chest File";
@@ -1090,8 +1090,8 @@ namespace Sacred2ItemEditor
 			catch (Exception Ex)
 			{
 				exception = Ex;
-				TypedData = new Error(exception.Message,"Error");
-				TypedData.ShowDialog();
+				errorNotify = new Error(exception.Message,"Error");
+				errorNotify.ShowDialog();
 				return (false);
 			}
 		}
@@ -1120,22 +1120,22 @@ namespace Sacred2ItemEditor
 		/// </summary>
 		private void DataDump(string prefix)
 		{
-			int counter3;
+			int offset;
 			string dumpFile;
 			FileStream s = null;
-			UnicodeEncoding Ascii = null;
+			UnicodeEncoding unicode = null;
 			dumpFile = null;
 			s = null;
 			string dumpText = null;
-			Ascii = new UnicodeEncoding();
+			unicode = new UnicodeEncoding();
 			dumpFile = prefix + "sacred2chest.txt";
 			if(File.Exists(currentFolder+ dumpFile))
 				File.Delete(currentFolder + dumpFile);
 			s = File.OpenWrite(currentFolder + dumpFile);
-			for(counter3 = 0; counter3 < (saveChestData.Length - 3); counter3++)
+			for(offset = 0; offset < (saveChestData.Length - 3); offset++)
 			{
-				dumpText = "File Index:" + counter3.ToString().PadLeft(5) + "    8b Value: " + saveChestData.GetValue(counter3).ToString().PadLeft(8) + "\t\t16b Value: " + BitConverter.ToUInt16(saveChestData,counter3) + Environment.NewLine;
-				s.Write(Ascii.GetBytes(dumpText),0,Ascii.GetByteCount(dumpText));
+				dumpText = "File Index:" + offset.ToString().PadLeft(5) + "    8b Value: " + saveChestData.GetValue(offset).ToString().PadLeft(8) + "\t\t16b Value: " + BitConverter.ToUInt16(saveChestData,offset) + Environment.NewLine;
+				s.Write(unicode.GetBytes(dumpText),0,unicode.GetByteCount(dumpText));
 			}
 			s.Close();
 		}
