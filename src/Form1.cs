@@ -37,10 +37,10 @@ namespace Sacred2ItemEditor
 		private short totalItems;
 		/// <summary>
 		/// Folder holding the chest file, kept without a trailing backslash because every path is
-		/// built as executionFolder + "\\" + name; it starts as the default folder and is replaced
+		/// built as chestFolder + "\\" + name; it starts as the default folder and is replaced
 		/// by the folder of a chosen file.
 		/// </summary>
-		private string executionFolder;
+		private string chestFolder;
 		/// <summary>
 		/// Working directory at load, with a trailing backslash; the decoder executable and the
 		/// dump files are looked up here.
@@ -688,7 +688,7 @@ namespace Sacred2ItemEditor
 		/// </summary>
 		private void SetFiles()
 		{
-			executionFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Ascaron Entertainment\\Sacred 2";
+			chestFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Ascaron Entertainment\\Sacred 2";
 			decoderFileName = "s2sdec_chest.exe";
 			baseFileName = "chest.sacred2chest";
 			decodedFileName = baseFileName + ".decoded";
@@ -727,11 +727,11 @@ namespace Sacred2ItemEditor
 			sd = null;
 			// have to reset decoder again. here.
 			decoder = new Process();
-			File.Delete(executionFolder + "\\" + decodedFileName);
+			File.Delete(chestFolder + "\\" + decodedFileName);
 			try
 			{
 				// The chest path is quoted so that a folder with spaces is passed as one argument.
-				Process.Start(currentFolder + decoderFileName,"\"" + executionFolder + "\\" + baseFileName + "\"").WaitForExit();
+				Process.Start(currentFolder + decoderFileName,"\"" + chestFolder + "\\" + baseFileName + "\"").WaitForExit();
 			}
 			catch(Exception excep2)
 			{
@@ -739,8 +739,8 @@ namespace Sacred2ItemEditor
 				errorNotify = new Error(excep.Message,"Error");
 				errorNotify.ShowDialog();
 			}
-			s = File.OpenRead(executionFolder + "\\" + decodedFileName);
-			sd = new System.IO.FileInfo(executionFolder + "\\" + decodedFileName);
+			s = File.OpenRead(chestFolder + "\\" + decodedFileName);
+			sd = new System.IO.FileInfo(chestFolder + "\\" + decodedFileName);
 			// Sized to exactly the decoded file's length, so saveChestData.Length equals the file
 			// size used by the later checks.
 			Array.Resize(ref saveChestData,Convert.ToInt32(sd.Length));
@@ -760,7 +760,7 @@ namespace Sacred2ItemEditor
 				errorNotify = new Error("Error: There are no items in the chest." + Environment.NewLine + "Returning to Main Window.","Uh oh something's wrong");
 				errorNotify.ShowDialog();
 				chooseChestToolStripMenuItem.Enabled = true;
-				System.IO.File.Delete(executionFolder + "\\" + decodedFileName);
+				System.IO.File.Delete(chestFolder + "\\" + decodedFileName);
 				itemsExist = false;
 			}
 			else
@@ -1027,7 +1027,7 @@ namespace Sacred2ItemEditor
 			openChest = null;
 			try
 			{
-				File.Copy(executionFolder + "\\" + baseFileName,executionFolder + "\\" + bakFileName,true);
+				File.Copy(chestFolder + "\\" + baseFileName,chestFolder + "\\" + bakFileName,true);
 				backupFound = true;
 			}
 			catch(Exception e)
@@ -1040,15 +1040,15 @@ namespace Sacred2ItemEditor
 				openChest.Title = "Select a Chest File";
 				if(openChest.ShowDialog() == DialogResult.OK)
 				{
-					executionFolder = openChest.FileName;
+					chestFolder = openChest.FileName;
 					baseFileName = openChest.SafeFileName;
 					decodedFileName = baseFileName + ".decoded";
 					bakFileName = baseFileName + ".backup";
 					// Removes the file name and then the trailing separator, so
 					// C:\Saves\x.sacred2chest becomes C:\Saves.
-					executionFolder = executionFolder.Remove(executionFolder.Length - baseFileName.Length,baseFileName.Length);
-					executionFolder = executionFolder.Remove(executionFolder.Length - 1,1);
-					File.Copy(executionFolder + "\\" + baseFileName,executionFolder + "\\" + bakFileName,true);
+					chestFolder = chestFolder.Remove(chestFolder.Length - baseFileName.Length,baseFileName.Length);
+					chestFolder = chestFolder.Remove(chestFolder.Length - 1,1);
+					File.Copy(chestFolder + "\\" + baseFileName,chestFolder + "\\" + bakFileName,true);
 					return(foundFile);
 				}
 				else
@@ -1075,13 +1075,13 @@ namespace Sacred2ItemEditor
 			{
 			if(openChest.ShowDialog() == DialogResult.OK)
 			{
-				executionFolder = openChest.FileName;
+				chestFolder = openChest.FileName;
 				baseFileName = openChest.SafeFileName;
 				decodedFileName = baseFileName + ".decoded";
 				bakFileName = baseFileName + ".backup";
-				executionFolder = executionFolder.Remove(executionFolder.Length - baseFileName.Length,baseFileName.Length);
-				executionFolder = executionFolder.Remove(executionFolder.Length - 1,1);
-				File.Copy(executionFolder + "\\" + baseFileName,executionFolder + "\\" + bakFileName,true);
+				chestFolder = chestFolder.Remove(chestFolder.Length - baseFileName.Length,baseFileName.Length);
+				chestFolder = chestFolder.Remove(chestFolder.Length - 1,1);
+				File.Copy(chestFolder + "\\" + baseFileName,chestFolder + "\\" + bakFileName,true);
 				return(true);
 			}
 			else
@@ -1167,13 +1167,13 @@ namespace Sacred2ItemEditor
 		{
 			FileStream wFile = null;
 			Exception exception = null;
-			wFile = File.OpenWrite(executionFolder + "\\" + decodedFileName);
+			wFile = File.OpenWrite(chestFolder + "\\" + decodedFileName);
 			wFile.Write(saveChestData,0,saveChestData.Length);
 			wFile.Close();
 			decoder = new Process();
 			try
 			{
-				Process.Start(currentFolder + decoderFileName," -b \"" + executionFolder + "\\" + decodedFileName + "\"").WaitForExit();
+				Process.Start(currentFolder + decoderFileName," -b \"" + chestFolder + "\\" + decodedFileName + "\"").WaitForExit();
 			}
 			catch(Exception exception2)
 			{
@@ -1181,7 +1181,7 @@ namespace Sacred2ItemEditor
 				MessageBox.Show(exception.Message);
 				return;
 			}
-			File.Delete(executionFolder + "\\" + decodedFileName);
+			File.Delete(chestFolder + "\\" + decodedFileName);
 		}
 		#endregion
 		#region close chest
