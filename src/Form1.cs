@@ -428,14 +428,11 @@ namespace Sacred2ItemEditor
 		{
 			for(int i = 0; i < this.myControlArray.Count;i++)
 			{
-				short val = 0;
 				int index = Convert.ToInt16(this.myControlArray[i].Tag) - 1;
 				// Cells are 30 pixels with a 3-pixel margin; a button at Left 93 gives (93 - 3) /
 				// 30 = 3, and integer division drops any remainder.
-				val = (short)Convert.ToInt32((this.myControlArray[i].Left - 3) / 30);
-				ChestAddresses.ChestItemArray[index].xPos.Value = val;
-				val = (short)Convert.ToInt32((this.myControlArray[i].Top - 3) / 30);
-				ChestAddresses.ChestItemArray[index].yPos.Value = val;
+				ChestAddresses.ChestItemArray[index].xPos.Value = (this.myControlArray[i].Left - 3) / 30;
+				ChestAddresses.ChestItemArray[index].yPos.Value = (this.myControlArray[i].Top - 3) / 30;
 				// Each coordinate is stored as one byte, so Convert.ToByte throws for values above
 				// 255.
 				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[index].xPos.Value),ChestAddresses.ChestItemArray[index].xPos.Position);
@@ -478,10 +475,8 @@ namespace Sacred2ItemEditor
 			byte[] byteArray = null;
 			Stream r = null;
 			Error importError = null;
-			Exception excep = null;
 			Error notify = null;
 			importError = null;
-			excep = null;
 			// byteArray keeps the pre-import bytes for the rollback below.
 			Array.Resize(ref byteArray, saveChestData.Length);
 			Array.Copy(saveChestData, byteArray, saveChestData.Length);
@@ -493,9 +488,8 @@ namespace Sacred2ItemEditor
 				// after the error is shown.
 				lastItemIndex = (short)ChestAddresses.totalItems.Value;
 			}
-			catch(Exception teException)
+			catch(Exception excep)
 			{
-				excep = teException;
 				notify = new Error(excep.ToString() + Environment.NewLine + "Attempting recovery", "Error");
 				notify.ShowDialog();
 				lastItemIndex = (short)ChestAddresses.ChestItemArray.Length;
@@ -539,11 +533,9 @@ namespace Sacred2ItemEditor
 					int fileLength = saveChestData.Length - 0x100;
 					Buffer = BitConverter.GetBytes(fileLength);
 					Buffer.CopyTo(saveChestData,(int)ChestAddresses.fileLength.Position);
-					short totalItem = 0;
 					// Only the low byte of the raised count is written back, and Convert.ToByte
 					// throws once the count passes 255.
-					totalItem = (short)(ChestAddresses.totalItems.Value + 1);
-					ChestAddresses.totalItems.Value = totalItem;
+					ChestAddresses.totalItems.Value += 1;
 					saveChestData.SetValue(Convert.ToByte(ChestAddresses.totalItems.Value),(int)ChestAddresses.totalItems.Position);
 					// Old buttons are removed and the per-chest state is cleared before the
 					// reparse, because ReadDataToClass appends buttons and increments totalItems;
@@ -720,9 +712,7 @@ namespace Sacred2ItemEditor
 		{
 			FileStream s = null;
 			FileInfo sd = null;
-			Exception excep = null;
 			Error errorNotify = null;
-			excep = null;
 			s = null;
 			sd = null;
 			// have to reset decoder again. here.
@@ -733,9 +723,8 @@ namespace Sacred2ItemEditor
 				// The chest path is quoted so that a folder with spaces is passed as one argument.
 				Process.Start(currentFolder + decoderFileName,"\"" + chestFolder + "\\" + baseFileName + "\"").WaitForExit();
 			}
-			catch(Exception excep2)
+			catch(Exception excep)
 			{
-				excep = excep2;
 				errorNotify = new Error(excep.Message,"Error");
 				errorNotify.ShowDialog();
 			}
@@ -779,10 +768,8 @@ namespace Sacred2ItemEditor
 		{
 			short count;
 			int counter = 0;
-			int counter1 = 0;
 			bool noReadError = true;
 			Error errorNotify = null;
-			Exception exception = null;
 			errorNotify = null;
 			Button b = null;
 			// Defaults used when the marker search below finds nothing; only the low 16 bits of
@@ -790,7 +777,6 @@ namespace Sacred2ItemEditor
 			ChestAddresses.starterPositionItems = 270;
 			ChestAddresses.fileLength.Position = 136;
 			ChestAddresses.fileLength.Value = BitConverter.ToUInt16(saveChestData,(int)ChestAddresses.fileLength.Position);
-			exception = null;
 			// Offsets from a record's located base; itemLength, itemId and itemType are read as
 			// four bytes, the others as single bytes.
 			const short	tXPosition	= 4;
@@ -846,20 +832,15 @@ namespace Sacred2ItemEditor
 						counter += 1;
 					}
 					ChestAddresses.ChestItemArray[i].xPos.Position = counter + tXPosition;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].xPos.Position));
-					ChestAddresses.ChestItemArray[i].xPos.Value = counter1;
+					ChestAddresses.ChestItemArray[i].xPos.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].xPos.Position));
 					ChestAddresses.ChestItemArray[i].yPos.Position = counter + tYPosition;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].yPos.Position));
-					ChestAddresses.ChestItemArray[i].yPos.Value = counter1;
+					ChestAddresses.ChestItemArray[i].yPos.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].yPos.Position));
 					ChestAddresses.ChestItemArray[i].xSize.Position = counter + tXSize;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].xSize.Position));
-					ChestAddresses.ChestItemArray[i].xSize.Value = counter1;
+					ChestAddresses.ChestItemArray[i].xSize.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].xSize.Position));
 					ChestAddresses.ChestItemArray[i].ySize.Position = counter + tYSize;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].ySize.Position));
-					ChestAddresses.ChestItemArray[i].ySize.Value = counter1;
+					ChestAddresses.ChestItemArray[i].ySize.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].ySize.Position));
 					ChestAddresses.ChestItemArray[i].numberOfItemsInSlot.Position =  counter + tItemSlotQuantity;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].numberOfItemsInSlot.Position));
-					ChestAddresses.ChestItemArray[i].numberOfItemsInSlot.Value = counter1;
+					ChestAddresses.ChestItemArray[i].numberOfItemsInSlot.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].numberOfItemsInSlot.Position));
 					ChestAddresses.ChestItemArray[i].itemLength.Position = counter + tItemLength;
 					// The stored length plus 21 is the record's full span from realStartPosition.
 					// A stored 200 with start 1000 gives itemLength 221 and realEndPosition 1000 +
@@ -867,21 +848,17 @@ namespace Sacred2ItemEditor
 					ChestAddresses.ChestItemArray[i].itemLength.Value = (int)BitConverter.ToUInt32(saveChestData,ChestAddresses.ChestItemArray[i].itemLength.Position) + 21;
 					ChestAddresses.ChestItemArray[i].realEndPosition = ChestAddresses.ChestItemArray[i].realStartPosition + ChestAddresses.ChestItemArray[i].itemLength.Value - 1;
 					ChestAddresses.ChestItemArray[i].itemLevel.Position = counter + tItemLevel;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].itemLevel.Position));
-					ChestAddresses.ChestItemArray[i].itemLevel.Value = counter1;
+					ChestAddresses.ChestItemArray[i].itemLevel.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].itemLevel.Position));
 					ChestAddresses.ChestItemArray[i].itemColour.Position = counter + tItemColour;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].itemColour.Position));
-					ChestAddresses.ChestItemArray[i].itemColour.Value = counter1;
+					ChestAddresses.ChestItemArray[i].itemColour.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].itemColour.Position));
 					ChestAddresses.ChestItemArray[i].itemBSGPN.Position = counter + tItemBsgpn;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].itemBSGPN.Position));
-					ChestAddresses.ChestItemArray[i].itemBSGPN.Value =counter1;
+					ChestAddresses.ChestItemArray[i].itemBSGPN.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].itemBSGPN.Position));
 					ChestAddresses.ChestItemArray[i].itemId.Position = counter + tItemID;
 					ChestAddresses.ChestItemArray[i].itemId.Value = (int)BitConverter.ToUInt32(saveChestData,ChestAddresses.ChestItemArray[i].itemId.Position);
 					ChestAddresses.ChestItemArray[i].itemType.Position = counter + tItemType;
 					ChestAddresses.ChestItemArray[i].itemType.Value = (int)BitConverter.ToUInt32(saveChestData,ChestAddresses.ChestItemArray[i].itemType.Position);
 					ChestAddresses.ChestItemArray[i].numberOfSocketsInItem.Position =  counter + tItemSocketCount;
-					counter1 = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].numberOfSocketsInItem.Position));
-					ChestAddresses.ChestItemArray[i].numberOfSocketsInItem.Value = counter1;
+					ChestAddresses.ChestItemArray[i].numberOfSocketsInItem.Value = Convert.ToInt32(saveChestData.GetValue(ChestAddresses.ChestItemArray[i].numberOfSocketsInItem.Position));
 					Array.Resize(ref ChestAddresses.ChestItemArray[i].ChestItemSocketsArray,ChestAddresses.ChestItemArray[i].numberOfSocketsInItem.Value);
 					// The button's cell and span come straight from the record, and the slot
 					// quantity is passed along with them.
@@ -891,9 +868,8 @@ namespace Sacred2ItemEditor
 					totalItems++;
 				}
 			}
-			catch(Exception e)
+			catch(Exception exception)
 			{
-				exception = e;
 				ReadError(exception.StackTrace);
 
 			}			
@@ -902,12 +878,12 @@ namespace Sacred2ItemEditor
 			// Only sizes are compared, and positions appear only in the message.
 			for(int i = 0;i < count;i++)
 			{
-				Point x = myControlArray[i].Location;int calcXPosition = Convert.ToInt32((x.X - 3)/ 30);Point z = myControlArray[i].Location;int calcYPosition = Convert.ToInt32((z.Y - 3)/30);
-				Size s = myControlArray[i].PreferredSize;int calcXSize = Convert.ToInt32((s.Width + 6)/30);Size y = myControlArray[i].PreferredSize;int calcYSize = Convert.ToInt32((y.Height + 6)/30); 
+				Point x = myControlArray[i].Location;int calcXPosition = (x.X - 3)/ 30;int calcYPosition = (x.Y - 3)/30;
+				Size s = myControlArray[i].PreferredSize;int calcXSize = (s.Width + 6)/30;int calcYSize = (s.Height + 6)/30; 
 				int chestXPosition = ChestAddresses.ChestItemArray[i].xPos.Value;int chestYPosition = ChestAddresses.ChestItemArray[i].yPos.Value;
 				int chestXSize = ChestAddresses.ChestItemArray[i].xSize.Value;int chestYSize = ChestAddresses.ChestItemArray[i].ySize.Value;
-				if(calcXSize != ChestAddresses.ChestItemArray[i].xSize.Value ||
-					calcYSize != ChestAddresses.ChestItemArray[i].ySize.Value)
+				if(calcXSize != chestXSize ||
+					calcYSize != chestYSize)
 				{
 					errorNotify = new Error("Item positioned or sized incorrectly." + 
 						Environment.NewLine + "Button actual width " +
@@ -939,9 +915,6 @@ namespace Sacred2ItemEditor
 		}
 		private void ClickHandler(Object sender, System.EventArgs e)
 		{
-			#pragma warning disable 219
-			int counter1 = 0;
-			#pragma warning restore 219
 			int itemIndex = 0;
 			DialogResult box = DialogResult.None;
 			// The button's Tag minus one is used as the index into ChestItemArray.
@@ -967,8 +940,7 @@ namespace Sacred2ItemEditor
 				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Value),ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Position);
 				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].itemBSGPN.Value),ChestAddresses.ChestItemArray[itemIndex].itemBSGPN.Position);
 				saveChestData.SetValue(Convert.ToByte(ChestAddresses.ChestItemArray[itemIndex].itemColour.Value),ChestAddresses.ChestItemArray[itemIndex].itemColour.Position);
-				counter1 = ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Value;
-				((Button)sender).Text = counter1.ToString();
+				((Button)sender).Text = ChestAddresses.ChestItemArray[itemIndex].numberOfItemsInSlot.Value.ToString();
 				changesMade = true;
 			}
 			else if(box == DialogResult.OK)
@@ -987,9 +959,7 @@ namespace Sacred2ItemEditor
 			byte[] byteArray = null;
 			SaveFileDialog saveItem = null;
 			byteArray = null;
-			short itemIndex;
 			Stream myStream = null;
-			itemIndex = index;
 			saveItem = new SaveFileDialog();
 			saveItem.Filter = "Sacred 2 Item files (*.s2i)|*.s2i";
 			saveItem.Title = "Save an Item";
@@ -997,12 +967,12 @@ namespace Sacred2ItemEditor
 			{
 				Array.Resize(ref byteArray,saveChestData.Length);
 				Array.Copy(saveChestData,byteArray,saveChestData.Length);
-				byteArray.SetValue(Convert.ToByte(0),ChestAddresses.ChestItemArray[itemIndex].xPos.Position);
-				byteArray.SetValue(Convert.ToByte(0),ChestAddresses.ChestItemArray[itemIndex].yPos.Position);
+				byteArray.SetValue(Convert.ToByte(0),ChestAddresses.ChestItemArray[index].xPos.Position);
+				byteArray.SetValue(Convert.ToByte(0),ChestAddresses.ChestItemArray[index].yPos.Position);
 				myStream = saveItem.OpenFile();
 				if(myStream != null)
 				{
-					myStream.Write(byteArray,ChestAddresses.ChestItemArray[itemIndex].realStartPosition,ChestAddresses.ChestItemArray[itemIndex].itemLength.Value);
+					myStream.Write(byteArray,ChestAddresses.ChestItemArray[index].realStartPosition,ChestAddresses.ChestItemArray[index].itemLength.Value);
 					myStream.Close();
 				}
 				Array.Clear(byteArray,0,byteArray.Length);
@@ -1021,20 +991,15 @@ namespace Sacred2ItemEditor
 			OpenFileDialog openChest = null;
 			// ned to return a value specifying found or not found
 			bool backupFound = false;
-			Exception exception;
-			string s = null; ;
-			exception = null;
 			openChest = null;
 			try
 			{
 				File.Copy(chestFolder + "\\" + baseFileName,chestFolder + "\\" + bakFileName,true);
 				backupFound = true;
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
 				const bool foundFile = true;
-				exception = e;
-				s = exception.Message;
 				openChest = new OpenFileDialog();
 				openChest.Filter = "Sacred 2 chest (*.sacred2chest)|*.sacred2chest";
 				openChest.Title = "Select a Chest File";
@@ -1066,7 +1031,6 @@ namespace Sacred2ItemEditor
  			// the dialog. Any exception, including from the backup copy, is shown and gives false,
  			// so nothing is decoded.
  			OpenFileDialog openChest = null;
-			Exception exception = null;
 			Error errorNotify = null;
 			openChest = new OpenFileDialog();
 			openChest.Filter = "Sacred 2 chest (*.sacred2chest)|*.sacred2chest";
@@ -1087,9 +1051,8 @@ namespace Sacred2ItemEditor
 			else
 				return(false);
 		   }
-			catch (Exception Ex)
+			catch (Exception exception)
 			{
-				exception = Ex;
 				errorNotify = new Error(exception.Message,"Error");
 				errorNotify.ShowDialog();
 				return (false);
@@ -1102,8 +1065,7 @@ namespace Sacred2ItemEditor
 		private void ReadError(string errorString)
 		{
 			Error notify = null;
-			short counter9 = itemNumber;
-			notify = new Error(errorString + Environment.NewLine +  Environment.NewLine + counter9.ToString() 
+			notify = new Error(errorString + Environment.NewLine +  Environment.NewLine + itemNumber.ToString() 
 				+ Environment.NewLine + Environment.NewLine
 				+ "Too many armour items in chest or too many imported items in the chest." + Environment.NewLine + Environment.NewLine
 				+ "Remove all the items from the chest apart from the item that you would like" + Environment.NewLine
@@ -1166,7 +1128,6 @@ namespace Sacred2ItemEditor
 		private void SaveGame()
 		{
 			FileStream wFile = null;
-			Exception exception = null;
 			wFile = File.OpenWrite(chestFolder + "\\" + decodedFileName);
 			wFile.Write(saveChestData,0,saveChestData.Length);
 			wFile.Close();
@@ -1175,9 +1136,8 @@ namespace Sacred2ItemEditor
 			{
 				Process.Start(currentFolder + decoderFileName," -b \"" + chestFolder + "\\" + decodedFileName + "\"").WaitForExit();
 			}
-			catch(Exception exception2)
+			catch(Exception exception)
 			{
-				exception = exception2;
 				MessageBox.Show(exception.Message);
 				return;
 			}
