@@ -114,16 +114,15 @@ namespace Sacred2ItemEditor
                     break;
             }
 
-            // NumericUpDown.Value is a decimal, so each stored value is widened first. Setting
+            // NumericUpDown.Value is a decimal, so each stored value is widened to it. Setting
             // Value outside a control's Minimum and Maximum throws ArgumentOutOfRangeException.
             // The allowed ranges are count 1–20, slot index 0–312, id and type 0–20000, and level
             // 1–255. For example, a stored level of 0 throws when it is assigned to levelUpDown.
-            decimal numberOfItemsInSlot = chest.ChestItemArray[index].numberOfItemsInSlot.Value, indexNum = index, itemId = chest.ChestItemArray[index].itemId.Value, itemType = chest.ChestItemArray[index].itemType.Value, level = chest.ChestItemArray[index].itemLevel.Value;
-            this.itemNumberUpDown.Value = numberOfItemsInSlot;
-            this.chestIndexUpDown.Value = indexNum;
-            this.itemIdUpDown.Value = itemId;
-            this.itemTypeUpDown.Value = itemType;
-            this.levelUpDown.Value = level;
+            this.itemNumberUpDown.Value = chest.ChestItemArray[index].numberOfItemsInSlot.Value;
+            this.chestIndexUpDown.Value = index;
+            this.itemIdUpDown.Value = chest.ChestItemArray[index].itemId.Value;
+            this.itemTypeUpDown.Value = chest.ChestItemArray[index].itemType.Value;
+            this.levelUpDown.Value = chest.ChestItemArray[index].itemLevel.Value;
 
             // Only these two starterPositionItems values are recognised; any other value falls
             // through to "Unknown version".
