@@ -532,11 +532,11 @@ namespace Sacred2ItemEditor
 					// 5000 - 256 = 4744 as four little-endian bytes at fileLength.Position.
 					int fileLength = saveChestData.Length - 0x100;
 					Buffer = BitConverter.GetBytes(fileLength);
-					Buffer.CopyTo(saveChestData,(int)ChestAddresses.fileLength.Position);
+					Buffer.CopyTo(saveChestData,ChestAddresses.fileLength.Position);
 					// Only the low byte of the raised count is written back, and Convert.ToByte
 					// throws once the count passes 255.
 					ChestAddresses.totalItems.Value += 1;
-					saveChestData.SetValue(Convert.ToByte(ChestAddresses.totalItems.Value),(int)ChestAddresses.totalItems.Position);
+					saveChestData.SetValue(Convert.ToByte(ChestAddresses.totalItems.Value),ChestAddresses.totalItems.Position);
 					// Old buttons are removed and the per-chest state is cleared before the
 					// reparse, because ReadDataToClass appends buttons and increments totalItems;
 					// changesMade is set, so exiting asks to save the import and earlier edits.
@@ -776,7 +776,7 @@ namespace Sacred2ItemEditor
 			// the file-length field are read here.
 			ChestAddresses.starterPositionItems = 270;
 			ChestAddresses.fileLength.Position = 136;
-			ChestAddresses.fileLength.Value = BitConverter.ToUInt16(saveChestData,(int)ChestAddresses.fileLength.Position);
+			ChestAddresses.fileLength.Value = BitConverter.ToUInt16(saveChestData,ChestAddresses.fileLength.Position);
 			// Offsets from a record's located base; itemLength, itemId and itemType are read as
 			// four bytes, the others as single bytes.
 			const short	tXPosition	= 4;
